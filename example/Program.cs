@@ -39,8 +39,9 @@ unsafe
     experiment.Acquire();
     Console.WriteLine($"frames: {driver->frameCount}, frame size: {driver->width} x {driver->height}");
     int last = driver->width * driver->height - 1;
-    Console.WriteLine($"pixels [0]={driver->image[0]} [1]={driver->image[1]} "
-        + $"[{driver->width}]={driver->image[driver->width]} [{last}]={driver->image[last]}");
+    if (driver->image != null)
+        Console.WriteLine($"pixels [0]={driver->image[0]} [1]={driver->image[1]} "
+            + $"[{driver->width}]={driver->image[driver->width]} [{last}]={driver->image[last]}");
     Console.WriteLine($"acquiring: {driver->acquiring}");
 
     for (int poll = 0; poll < 2; poll++)

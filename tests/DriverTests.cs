@@ -169,6 +169,17 @@ public unsafe class DriverTests : IDisposable
     }
 
     [Fact]
+    public void TheStartWithNoFrameToStoreEndsWell()
+    {
+        object exitCode = System.Reflection.Assembly.Load("example").EntryPoint
+            .Invoke(null, new object[] { new[] { "LF1", "Raman", "25", "0" } });
+        driver = Module1.lightFieldInstance;
+
+        Assert.Equal(0, exitCode);
+        Assert.Equal(0, driver->frameCount);
+    }
+
+    [Fact]
     public void StatFileTellsWhetherAFileExists()
     {
         var buffer = new stat();
