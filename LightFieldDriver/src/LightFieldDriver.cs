@@ -93,7 +93,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe asynStatus setSetting(LightField* thisx, settingMap* map)
   {
-    object value = map->type == asynParamType.asynParamInt32 ? (object) (int) map->value : (object) map->value;
+    object value = map->type == asynParamType.asynParamInt32 ? (object) (int) map->value : map->value;
     get_UIntPtr_e(&thisx->experiment).SetValue(get_UIntPtr_a(&map->setting), value);
     return asynStatus.asynSuccess;
   }
@@ -117,7 +117,7 @@ internal partial class Module1
     if (thisx->image == null || frame.Width != thisx->width || frame.Height != thisx->height)
     {
       if (thisx->image != null)
-        delete((void*) thisx->image);
+        delete(thisx->image);
       thisx->image = (ushort*) @new((ulong) (frame.Width * frame.Height * sizeof(ushort)));
       thisx->width = frame.Width;
       thisx->height = frame.Height;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using GalsaLix.LightField.AddIns;
@@ -68,20 +67,20 @@ internal partial class Module1
     // The driver object is built in place in raw native memory of this fixed size, which must
     // cover the whole LightField layout.
     LightField* lightField = (LightField*) @new(1232UL);
-    bool flag = false;
+    bool constructed = false;
     try
     {
       // A null allocation skips construction, but the method still reports success.
       if (lightField != null)
         ConstructLightField(lightField, portName, experimentName, maxBuffers, maxMemory, priority, stackSize);
-      flag = true;
+      constructed = true;
     }
     finally
     {
-      // If the constructor throws, flag stays false and the block is freed here, so a failed setup
+      // If the constructor throws, constructed stays false and the block is freed here, so a failed setup
       // leaves no half-built driver behind.
-      if (!flag)
-        delete((void*) lightField);
+      if (!constructed)
+        delete(lightField);
     }
     // The result is always 0, even when allocation failed.
     return 0;
@@ -100,7 +99,7 @@ internal partial class Module1
   {
     // A native struct cannot hold a managed reference, so the slot stores a GCHandle as a 64-bit
     // value. The handle starts with a null target and keeps whatever is later stored in it alive.
-    IntPtr handle = (IntPtr) GCHandle.Alloc((object) null);
+    IntPtr handle = (IntPtr) GCHandle.Alloc(null);
     *(long*) _this = handle.ToInt64();
     return _this;
   }
@@ -123,7 +122,7 @@ internal partial class Module1
     GCHandle gcHandle = (GCHandle) new IntPtr(*(long*) _this);
     // Swaps the target in the existing handle, so no new handle is allocated and the previous
     // object can be collected.
-    gcHandle.Target = (object) value;
+    gcHandle.Target = value;
     return _this;
   }
 
@@ -140,7 +139,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe UIntPtr* to_UIntPtr_b(UIntPtr* _this)
   {
-    IntPtr handle = (IntPtr) GCHandle.Alloc((object) null);
+    IntPtr handle = (IntPtr) GCHandle.Alloc(null);
     *(long*) _this = handle.ToInt64();
     return _this;
   }
@@ -159,7 +158,7 @@ internal partial class Module1
   internal static unsafe UIntPtr* set_UIntPtr_b(UIntPtr* _this, Automation value)
   {
     GCHandle gcHandle = (GCHandle) new IntPtr(*(long*) _this);
-    gcHandle.Target = (object) value;
+    gcHandle.Target = value;
     return _this;
   }
 
@@ -181,7 +180,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe UIntPtr* to_UIntPtr_d(UIntPtr* _this)
   {
-    IntPtr handle = (IntPtr) GCHandle.Alloc((object) null);
+    IntPtr handle = (IntPtr) GCHandle.Alloc(null);
     *(long*) _this = handle.ToInt64();
     return _this;
   }
@@ -200,7 +199,7 @@ internal partial class Module1
   internal static unsafe UIntPtr* set_UIntPtr_d(UIntPtr* _this, ILightFieldApplication value)
   {
     GCHandle gcHandle = (GCHandle) new IntPtr(*(long*) _this);
-    gcHandle.Target = (object) value;
+    gcHandle.Target = value;
     return _this;
   }
 
@@ -215,7 +214,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe UIntPtr* to_UIntPtr_e(UIntPtr* _this)
   {
-    IntPtr handle = (IntPtr) GCHandle.Alloc((object) null);
+    IntPtr handle = (IntPtr) GCHandle.Alloc(null);
     *(long*) _this = handle.ToInt64();
     return _this;
   }
@@ -234,7 +233,7 @@ internal partial class Module1
   internal static unsafe UIntPtr* set_UIntPtr_e(UIntPtr* _this, IExperiment value)
   {
     GCHandle gcHandle = (GCHandle) new IntPtr(*(long*) _this);
-    gcHandle.Target = (object) value;
+    gcHandle.Target = value;
     return _this;
   }
 
@@ -249,7 +248,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe UIntPtr* to_UIntPtr_f(UIntPtr* _this)
   {
-    IntPtr handle = (IntPtr) GCHandle.Alloc((object) null);
+    IntPtr handle = (IntPtr) GCHandle.Alloc(null);
     *(long*) _this = handle.ToInt64();
     return _this;
   }
@@ -268,7 +267,7 @@ internal partial class Module1
   internal static unsafe UIntPtr* set_UIntPtr_f(UIntPtr* _this, List<string> value)
   {
     GCHandle gcHandle = (GCHandle) new IntPtr(*(long*) _this);
-    gcHandle.Target = (object) value;
+    gcHandle.Target = value;
     return _this;
   }
 
