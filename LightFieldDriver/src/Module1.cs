@@ -77,8 +77,8 @@ internal partial class Module1
     }
     finally
     {
-      // If the constructor throws, constructed stays false and the block is freed here, so a failed setup
-      // leaves no half-built driver behind.
+      // If the constructor throws, constructed stays false and the block is freed here, so a
+      // failed setup leaves no half-built driver behind.
       if (!constructed)
         delete(lightField);
     }
